@@ -35,7 +35,7 @@ namespace rageMouse
             Random rand = new Random();
             while (true)
             {
-                moveMouseTo(rand.Next(1024), rand.Next(1024));
+                moveMouseTo(rand.Next(1024), rand.Next(768));
                 // Zero, the default, means one move and exit.
                 if (repeat == 0)
                     return;
